@@ -43,6 +43,28 @@ namespace PBReocrdControlLib {
         int FullScreen(int full);
         
         /// <summary>
+        ///Indicates the property EnableDBClickFull.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int EnableDBClickFull {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property DisplayType.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        int DisplayType {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
         ///Indicates the method Login.
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(6)]
@@ -169,6 +191,39 @@ namespace PBReocrdControlLib {
         int GetBackupPos();
         
         /// <summary>
+        ///Indicates the property EnableAudio.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        int EnableAudio {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property AudioVolume.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        int AudioVolume {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property RotateImage.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        int RotateImage {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
         ///Indicates the method SetLangString.
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
@@ -209,6 +264,17 @@ namespace PBReocrdControlLib {
         [System.Runtime.InteropServices.DispIdAttribute(32)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         int SetRecordSchedule(int lChannel);
+        
+        /// <summary>
+        ///Indicates the property EventRecordInterval.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        int EventRecordInterval {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
         
         /// <summary>
         ///Indicates the method SetOcxBorderColor.
@@ -446,6 +512,28 @@ namespace PBReocrdControlLib {
         int StopEvent();
         
         /// <summary>
+        ///Indicates the property MotionShowTime.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(67)]
+        int MotionShowTime {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property GPIOShowTime.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(68)]
+        int GPIOShowTime {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
         ///Indicates the method MotionArea_SetValue.
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(69)]
@@ -458,6 +546,17 @@ namespace PBReocrdControlLib {
         [System.Runtime.InteropServices.DispIdAttribute(70)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         int SetDisplayMotionAlarmArea(int lDisplay);
+        
+        /// <summary>
+        ///Indicates the property DevChCount.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(71)]
+        int DevChCount {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
         
         /// <summary>
         ///Indicates the method SetDevChName.
@@ -488,6 +587,17 @@ namespace PBReocrdControlLib {
         int LiveAllStop();
         
         /// <summary>
+        ///Indicates the property RealDevChCount.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(76)]
+        int RealDevChCount {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
         ///Indicates the method SaveEditMotionArea.
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(77)]
@@ -500,6 +610,39 @@ namespace PBReocrdControlLib {
         [System.Runtime.InteropServices.DispIdAttribute(78)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         int SetOcxLanguage([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string lang);
+        
+        /// <summary>
+        ///Indicates the property BufKeep.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(79)]
+        int BufKeep {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property HasSubStream.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(80)]
+        int HasSubStream {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
+        
+        /// <summary>
+        ///Indicates the property RemoteType.
+        ///</summary>
+        [System.Runtime.InteropServices.DispIdAttribute(81)]
+        int RemoteType {
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
+            set;
+        }
         
         /// <summary>
         ///Indicates the method EnableAesEncrypt.
@@ -676,6 +819,85 @@ namespace PBReocrdControlLib {
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
         void OnFulScrRestored();
+    }
+    
+    /// <summary>
+    ///The PBReocrdControl coclass interface.
+    ///</summary>
+    [System.Runtime.InteropServices.GuidAttribute("C7C73C28-8E60-4B79-AEFE-ADA2A2455A05")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(PBReocrdControlClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface PBReocrdControl : _DPBReocrdControl, _DPBReocrdControlEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DPBReocrdControlEvents), typeof(_DPBReocrdControlEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DPBReocrdControlEvents_Event {
+        
+        /// <summary>
+        ///Indicates the event RButtonUp.
+        ///</summary>
+        event _DPBReocrdControlEvents_RButtonUpEventHandler RButtonUp;
+        
+        /// <summary>
+        ///Indicates the event RButtonDown.
+        ///</summary>
+        event _DPBReocrdControlEvents_RButtonDownEventHandler RButtonDown;
+        
+        /// <summary>
+        ///Indicates the event RButtonDblClk.
+        ///</summary>
+        event _DPBReocrdControlEvents_RButtonDblClkEventHandler RButtonDblClk;
+        
+        /// <summary>
+        ///Indicates the event LButtonUp.
+        ///</summary>
+        event _DPBReocrdControlEvents_LButtonUpEventHandler LButtonUp;
+        
+        /// <summary>
+        ///Indicates the event LButtonDown.
+        ///</summary>
+        event _DPBReocrdControlEvents_LButtonDownEventHandler LButtonDown;
+        
+        /// <summary>
+        ///Indicates the event LButtonDblClk.
+        ///</summary>
+        event _DPBReocrdControlEvents_LButtonDblClkEventHandler LButtonDblClk;
+        
+        /// <summary>
+        ///Indicates the event CreateFinish.
+        ///</summary>
+        event _DPBReocrdControlEvents_CreateFinishEventHandler CreateFinish;
+        
+        /// <summary>
+        ///Indicates the event TimeGridClick.
+        ///</summary>
+        event _DPBReocrdControlEvents_TimeGridClickEventHandler TimeGridClick;
+        
+        /// <summary>
+        ///Indicates the event GetRecordScheduleFinish.
+        ///</summary>
+        event _DPBReocrdControlEvents_GetRecordScheduleFinishEventHandler GetRecordScheduleFinish;
+        
+        /// <summary>
+        ///Indicates the event PlaySpeedChange.
+        ///</summary>
+        event _DPBReocrdControlEvents_PlaySpeedChangeEventHandler PlaySpeedChange;
+        
+        /// <summary>
+        ///Indicates the event MouseMove.
+        ///</summary>
+        event _DPBReocrdControlEvents_MouseMoveEventHandler MouseMove;
+        
+        /// <summary>
+        ///Indicates the event OnPreFulScr.
+        ///</summary>
+        event _DPBReocrdControlEvents_OnPreFulScrEventHandler OnPreFulScr;
+        
+        /// <summary>
+        ///Indicates the event OnFulScrRestored.
+        ///</summary>
+        event _DPBReocrdControlEvents_OnFulScrRestoredEventHandler OnFulScrRestored;
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]

@@ -17,6 +17,10 @@ namespace PBReocrdControlLib
         public virtual extern void AboutBox();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)]
         public virtual extern int FullScreen(int full);
+        [DispId(4)]
+        public virtual extern int EnableDBClickFull { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern int DisplayType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern int Login([MarshalAs(UnmanagedType.BStr)] string ip, int port, [MarshalAs(UnmanagedType.BStr)] string user, [MarshalAs(UnmanagedType.BStr)] string pwd);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)]
@@ -53,6 +57,12 @@ namespace PBReocrdControlLib
         public virtual extern int StopBackup();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x17)]
         public virtual extern int GetBackupPos();
+        [DispId(0x18)]
+        public virtual extern int EnableAudio { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(0x19)]
+        public virtual extern int AudioVolume { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(0x1a)]
+        public virtual extern int RotateImage { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1b)]
         public virtual extern void SetLangString(int index, [MarshalAs(UnmanagedType.BStr)] string strlang);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x1c)]
@@ -65,6 +75,8 @@ namespace PBReocrdControlLib
         public virtual extern int GetRecordSchedule(int lChannel);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x20)]
         public virtual extern int SetRecordSchedule(int lChannel);
+        [DispId(0x21)]
+        public virtual extern int EventRecordInterval { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x22)]
         public virtual extern void SetOcxBorderColor(int color);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x23)]
@@ -135,10 +147,16 @@ namespace PBReocrdControlLib
         public virtual extern int StartEvent();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x42)]
         public virtual extern int StopEvent();
+        [DispId(0x43)]
+        public virtual extern int MotionShowTime { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(0x44)]
+        public virtual extern int GPIOShowTime { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x45)]
         public virtual extern int MotionArea_SetValue(int bSetValue, int setValue, int bAllValue, int allValue);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(70)]
         public virtual extern int SetDisplayMotionAlarmArea(int lDisplay);
+        [DispId(0x47)]
+        public virtual extern int DevChCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x48)]
         public virtual extern void SetDevChName(int index, [MarshalAs(UnmanagedType.BStr)] string strname);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x49)]
@@ -147,10 +165,18 @@ namespace PBReocrdControlLib
         public virtual extern int LiveAllPlay(int MainStream);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4b)]
         public virtual extern int LiveAllStop();
+        [DispId(0x4c)]
+        public virtual extern int RealDevChCount { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4d)]
         public virtual extern int SaveEditMotionArea();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x4e)]
         public virtual extern int SetOcxLanguage([MarshalAs(UnmanagedType.BStr)] string lang);
+        [DispId(0x4f)]
+        public virtual extern int BufKeep { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(80)]
+        public virtual extern int HasSubStream { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
+        [DispId(0x51)]
+        public virtual extern int RemoteType { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x52)]
         public virtual extern void EnableAesEncrypt(int encrypt);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x53)]
@@ -174,5 +200,31 @@ namespace PBReocrdControlLib
         public virtual extern int SetTalkFormat(int fotmat, int bits);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x5c)]
         public virtual extern int SetRecordFormat(int fotmat);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_RButtonUpEventHandler RButtonUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_RButtonDownEventHandler RButtonDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_RButtonDblClkEventHandler RButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_LButtonUpEventHandler LButtonUp;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_LButtonDownEventHandler LButtonDown;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_LButtonDblClkEventHandler LButtonDblClk;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_CreateFinishEventHandler CreateFinish;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_TimeGridClickEventHandler TimeGridClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_GetRecordScheduleFinishEventHandler GetRecordScheduleFinish;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_PlaySpeedChangeEventHandler PlaySpeedChange;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_MouseMoveEventHandler MouseMove;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_OnPreFulScrEventHandler OnPreFulScr;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPBReocrdControlEvents_OnFulScrRestoredEventHandler OnFulScrRestored;
     }
 }

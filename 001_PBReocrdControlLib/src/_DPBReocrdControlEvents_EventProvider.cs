@@ -1050,6 +1050,34 @@
  
  
          /// <summary>
+         /// The finalization work, a plain method because C# cannot call a destructor: under the
+         /// instance lock it unadvises every helper still in the list and then releases the
+         /// connection point. Nothing is connected while m_ConnectionPoint is null. As
+         /// finalization work it lets no exception out.
+         /// </summary>
+         public void Finalize()
+         {
+             System.Threading.Monitor.Enter(this);
+             try
+             {
+                 if (m_ConnectionPoint != null)
+                 {
+                     foreach (_DPBReocrdControlEvents_SinkHelper h in m_aEventSinkHelpers)
+                         m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                     Marshal.ReleaseComObject(m_ConnectionPoint);
+                 }
+             }
+             catch (Exception)
+             {
+             }
+             finally
+             {
+                 System.Threading.Monitor.Exit(this);
+             }
+         }
+
+
+         /// <summary>
          /// Only stores the control; it connects to nothing and creates no list. The cast throws
          /// InvalidCastException when the object does not provide IConnectionPointContainer, so a
          /// wrong object fails here rather than at the first add.
