@@ -18,7 +18,7 @@ namespace Stubs
             typeof(AxPBReocrdControl).GetField("ocx", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ax, control);
             Guid events = typeof(_DPBReocrdControlEvents).GUID;
             ((IConnectionPointContainer)control).FindConnectionPoint(ref events, out IConnectionPoint point);
-            point.Advise(new AxPBReocrdControlEventMulticaster(ax), out int cookie);
+            point.Advise(new AxPBReocrdControlEventMulticaster(ax), out _);
         }
 
         // Creates over the control the event provider that the event interface's ComEventInterface
