@@ -1,34 +1,43 @@
 /*
- * The finalization work of the event provider, whose other part holds its fields, Init and Dispose.
+ * Wraps a COM connection point container and, once Init runs, holds one event connection point
+ * found by interface id plus a list of sink helpers.
  */
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
 namespace MFCActivexLib
 {
-	internal sealed partial class _DMFCActivexEvents_EventProvider
+	internal sealed partial class _DMFCActivexEvents_EventProvider 
+		: _DMFCActivexEvents_Event, IDisposable
 	{
-		// A plain method because C# cannot call a destructor: under the instance lock it
-		// unadvises every helper still in the list, then releases the connection point. As
-		// finalization work it lets no exception out.
-		public void Finalize()
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		private void Init()
 		{
-			System.Threading.Monitor.Enter(this);
-			try
-			{
-				if (m_ConnectionPoint != null)
-				{
-					foreach (_DMFCActivexEvents_SinkHelper h in m_aEventSinkHelpers)
-						m_ConnectionPoint.Unadvise(h.m_dwCookie);
-					Marshal.ReleaseComObject(m_ConnectionPoint);
-				}
-			}
-			catch (Exception)
-			{
-			}
-			finally
-			{
-				System.Threading.Monitor.Exit(this);
-			}
+			IConnectionPoint pCP  = null;
+			Guid tmp = new Guid (new byte[] { 52, 205, 13, 248, 19, 100, 252, 71, 183, 33, 160, 211, 172, 224, 130, 207 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp ,out pCP);
+			
+			m_ConnectionPoint = (IConnectionPoint)pCP;
+
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public _DMFCActivexEvents_EventProvider(object container)
+		{
+			// The cast throws InvalidCastException if the object is not a connection point
+			// container.
+			m_ConnectionPointContainer = (IConnectionPointContainer)container;
+		}
+
+		public void	Dispose()
+		{
+			Finalize();
+			// Keeps the finalizer from running again after Finalize has already run here.
+			GC.SuppressFinalize(this);
 		}
 	}
 }
