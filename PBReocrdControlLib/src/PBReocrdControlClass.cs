@@ -4,7 +4,7 @@ namespace PBReocrdControlLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6E95AD93-8B65-435A-BAF3-9EE19B6D1CBA"), ComSourceInterfaces("PBReocrdControlLib._DPBReocrdControlEvents\0\0"), TypeLibType(0x22), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("6E95AD93-8B65-435A-BAF3-9EE19B6D1CBA"), ComSourceInterfaces("PBReocrdControlLib._DPBReocrdControlEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComImport]
     public class PBReocrdControlClass : _DPBReocrdControl, PBReocrdControl, _DPBReocrdControlEvents_Event
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
