@@ -18,10 +18,10 @@ namespace MFCActivexLib
 		private void Init()
 		{
 			IConnectionPoint pCP  = null;
-			Guid tmp = new Guid (new byte[] { 52, 205, 13, 248, 19, 100, 252, 71, 183, 33, 160, 211, 172, 224, 130, 207 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp ,out pCP);
+			Guid iid = new Guid (new byte[] { 52, 205, 13, 248, 19, 100, 252, 71, 183, 33, 160, 211, 172, 224, 130, 207 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
 			
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 
 			m_aEventSinkHelpers = new ArrayList();
 		}

@@ -56,7 +56,7 @@
              // These sixteen bytes form the interface identifier passed to FindConnectionPoint, so
              // the connection point found is the one the control offers for exactly that outgoing
              // interface; other bytes would select another interface or none.
-             Guid GUID = new Guid(
+             Guid iid = new Guid(
                  new byte[]
                  {
                      0x92, 0xb1, 0xe5, 0xe4, 0xe3, 0x66, 0xd8, 0x4b, 0x8b, 0xd8, 0xe6, 0x62, 0x5, 0xac, 0x7a,
@@ -65,8 +65,8 @@
              // The ComTypes declaration returns void, so a failing HRESULT, such as the control
              // having no connection point for this identifier, surfaces as an exception rather
              // than as a null result.
-             m_ConnectionPointContainer.FindConnectionPoint(ref GUID, out result);
-             m_ConnectionPoint = (IConnectionPoint) result;
+             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out result);
+             m_ConnectionPoint = result;
              // A new list is built on every Init, so helpers from an earlier connection, which
              // were all removed before the teardown, never mix with the new connection.
              m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -92,18 +92,18 @@
  
                      // The helper is the sink object the control calls back. This accessor fills
                      // in only its RButtonUp delegate, so the helper serves this single handler.
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
                      // Advise hands the sink to the control and returns the cookie that undoes
                      // this exact connection later. If it throws, the helper is never stored and
                      // finally still releases the lock.
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_RButtonUpDelegate = value;
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_RButtonUpDelegate = value;
                      // Stored only after Advise succeeded, so every helper in the list has a
                      // cookie that Unadvise can use.
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -139,7 +139,7 @@
                                  // skipped. Delegate.Equals compares target and method, so a new
                                  // delegate built from the same method on the same object still
                                  // matches, while a null value never matches.
-                                 if ((h.m_RButtonUpDelegate != null) && (((Delegate) h.m_RButtonUpDelegate).Equals(value) != false))
+                                 if ((h.m_RButtonUpDelegate != null) && h.m_RButtonUpDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      // Unadvise uses the cookie saved at add time and ends only
@@ -202,15 +202,15 @@
                      // and Init does not run.
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
                      // Only this field is set, so during a later scan the helper counts as an
                      // RButtonDown subscriber and as nothing else.
-                     _DPBReocrdControlEvents_SinkHelper.m_RButtonDownDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     helper.m_RButtonDownDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -234,7 +234,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_RButtonDownDelegate != null) && (((Delegate) h.m_RButtonDownDelegate).Equals(value) != false))
+                                 if ((h.m_RButtonDownDelegate != null) && h.m_RButtonDownDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -277,16 +277,16 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
                      // The cookie is written into the helper only after Advise returns, so the
                      // list never holds a helper whose cookie was not issued by this connection
                      // point.
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_RButtonDblClkDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_RButtonDblClkDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -310,7 +310,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_RButtonDblClkDelegate != null) && (((Delegate) h.m_RButtonDblClkDelegate).Equals(value) != false))
+                                 if ((h.m_RButtonDblClkDelegate != null) && h.m_RButtonDblClkDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -353,16 +353,16 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
                      // Each Advise registers a further sink on the same connection point; the
                      // number of helpers in the list equals the number of successful Advise calls
                      // still in force.
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_LButtonUpDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_LButtonUpDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -386,7 +386,7 @@
                                  // With a duplicate LButtonUp handler at indexes 0 and 1, one
                                  // remove matches index 0, sees count 2 and stops; the handler at
                                  // index 1 stays advised until a second remove.
-                                 if ((h.m_LButtonUpDelegate != null) && (((Delegate) h.m_LButtonUpDelegate).Equals(value) != false))
+                                 if ((h.m_LButtonUpDelegate != null) && h.m_LButtonUpDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -425,15 +425,15 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
                      // Because the lock is held across Advise, no remove can run in between and
                      // find a connection point released by another thread.
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_LButtonDownDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_LButtonDownDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -456,7 +456,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_LButtonDownDelegate != null) && (((Delegate) h.m_LButtonDownDelegate).Equals(value) != false))
+                                 if ((h.m_LButtonDownDelegate != null) && h.m_LButtonDownDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -499,15 +499,15 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_LButtonDblClkDelegate = value;
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_LButtonDblClkDelegate = value;
                      // From here until its removal, the helper keeps the connection referenced
                      // through this list.
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -528,7 +528,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_LButtonDblClkDelegate != null) && (((Delegate) h.m_LButtonDblClkDelegate).Equals(value) != false))
+                                 if ((h.m_LButtonDblClkDelegate != null) && h.m_LButtonDblClkDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -572,13 +572,13 @@
                      // constructor itself never calls Init.
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_CreateFinishDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_CreateFinishDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -602,7 +602,7 @@
                                  // Matching on the CreateFinish field alone means a handler of
                                  // another event type can never be taken out through this
                                  // accessor.
-                                 if ((h.m_CreateFinishDelegate != null) && (((Delegate) h.m_CreateFinishDelegate).Equals(value) != false))
+                                 if ((h.m_CreateFinishDelegate != null) && h.m_CreateFinishDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -641,13 +641,13 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_TimeGridClickDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_TimeGridClickDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -671,7 +671,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_TimeGridClickDelegate != null) && (((Delegate) h.m_TimeGridClickDelegate).Equals(value) != false))
+                                 if ((h.m_TimeGridClickDelegate != null) && h.m_TimeGridClickDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -711,16 +711,16 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
                      // If Advise throws on the very first subscription, Init has already run, so
                      // the connection point stays held with an empty list until a later add
                      // succeeds.
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_GetRecordScheduleFinishDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_GetRecordScheduleFinishDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -741,7 +741,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_GetRecordScheduleFinishDelegate != null) && (((Delegate) h.m_GetRecordScheduleFinishDelegate).Equals(value) != false))
+                                 if ((h.m_GetRecordScheduleFinishDelegate != null) && h.m_GetRecordScheduleFinishDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -783,13 +783,13 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_PlaySpeedChangeDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_PlaySpeedChangeDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -812,7 +812,7 @@
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
                                  // A null handler passed to remove never equals a stored delegate
                                  // here, so removing null is silently ignored.
-                                 if ((h.m_PlaySpeedChangeDelegate != null) && (((Delegate) h.m_PlaySpeedChangeDelegate).Equals(value) != false))
+                                 if ((h.m_PlaySpeedChangeDelegate != null) && h.m_PlaySpeedChangeDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -851,16 +851,16 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
                      // Every MouseMove subscriber has its own helper and cookie, so several
                      // MouseMove handlers mean several sinks on the connection point rather than
                      // one multicast delegate.
-                     _DPBReocrdControlEvents_SinkHelper.m_MouseMoveDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     helper.m_MouseMoveDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -881,7 +881,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_MouseMoveDelegate != null) && (((Delegate) h.m_MouseMoveDelegate).Equals(value) != false))
+                                 if ((h.m_MouseMoveDelegate != null) && h.m_MouseMoveDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -923,13 +923,13 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_OnPreFulScrDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_OnPreFulScrDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -952,7 +952,7 @@
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
                                  // Only the first helper whose OnPreFulScr delegate equals value
                                  // is removed per call, even if several match.
-                                 if ((h.m_OnPreFulScrDelegate != null) && (((Delegate) h.m_OnPreFulScrDelegate).Equals(value) != false))
+                                 if ((h.m_OnPreFulScrDelegate != null) && h.m_OnPreFulScrDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
@@ -992,13 +992,13 @@
                  {
                      if (m_ConnectionPoint == null) Init();
  
-                     _DPBReocrdControlEvents_SinkHelper _DPBReocrdControlEvents_SinkHelper = new _DPBReocrdControlEvents_SinkHelper();
+                     _DPBReocrdControlEvents_SinkHelper helper = new _DPBReocrdControlEvents_SinkHelper();
                      int cookie = 0;
  
-                     m_ConnectionPoint.Advise(_DPBReocrdControlEvents_SinkHelper, out cookie);
-                     _DPBReocrdControlEvents_SinkHelper.m_dwCookie = cookie;
-                     _DPBReocrdControlEvents_SinkHelper.m_OnFulScrRestoredDelegate = value;
-                     m_aEventSinkHelpers.Add(_DPBReocrdControlEvents_SinkHelper);
+                     m_ConnectionPoint.Advise(helper, out cookie);
+                     helper.m_dwCookie = cookie;
+                     helper.m_OnFulScrRestoredDelegate = value;
+                     m_aEventSinkHelpers.Add(helper);
                  }
                  finally
                  {
@@ -1019,7 +1019,7 @@
                              while (true)
                              {
                                  _DPBReocrdControlEvents_SinkHelper h = (_DPBReocrdControlEvents_SinkHelper) m_aEventSinkHelpers[i];
-                                 if ((h.m_OnFulScrRestoredDelegate != null) && (((Delegate) h.m_OnFulScrRestoredDelegate).Equals(value) != false))
+                                 if ((h.m_OnFulScrRestoredDelegate != null) && h.m_OnFulScrRestoredDelegate.Equals(value))
                                  {
                                      m_aEventSinkHelpers.RemoveAt(i);
                                      m_ConnectionPoint.Unadvise(h.m_dwCookie);
