@@ -346,8 +346,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOcxLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetOcxLanguage();
-			return retVal;
+			return ocx.GetOcxLanguage();
 		}
 		public virtual int TalkStart( )
 		{
@@ -355,8 +354,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("TalkStart", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.TalkStart();
-			return retVal;
+			return ocx.TalkStart();
 		}
 		public virtual int TalkStop( )
 		{
@@ -364,8 +362,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("TalkStop", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.TalkStop();
-			return retVal;
+			return ocx.TalkStop();
 		}
 		public virtual int SetReConnect(int reconnect )
 		{
@@ -373,8 +370,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetReConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetReConnect(reconnect );
-			return retVal;
+			return ocx.SetReConnect(reconnect );
 		}
 		public virtual int SetPtzRight(int ptzRight )
 		{
@@ -382,8 +378,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetPtzRight", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetPtzRight(ptzRight );
-			return retVal;
+			return ocx.SetPtzRight(ptzRight );
 		}
 		public virtual int SetTalkFormat(int fotmat , int bits )
 		{
@@ -391,8 +386,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetTalkFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetTalkFormat(fotmat , bits );
-			return retVal;
+			return ocx.SetTalkFormat(fotmat , bits );
 		}
 		public virtual int SetRecordFormat(int fotmat )
 		{
@@ -400,8 +394,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetRecordFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetRecordFormat(fotmat );
-			return retVal;
+			return ocx.SetRecordFormat(fotmat );
 		}
 		public virtual String GetBackupPath( )
 		{
@@ -409,8 +402,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBackupPath", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetBackupPath();
-			return retVal;
+			return ocx.GetBackupPath();
 		}
 		public virtual int OcxBackup(int lUserID , int lChannel , int segmentNumber )
 		{
@@ -418,8 +410,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("OcxBackup", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.OcxBackup(lUserID , lChannel , segmentNumber );
-			return retVal;
+			return ocx.OcxBackup(lUserID , lChannel , segmentNumber );
 		}
 		public virtual int LivePlay(String url )
 		{
@@ -427,8 +418,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("LivePlay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.LivePlay(url );
-			return retVal;
+			return ocx.LivePlay(url );
 		}
 		public virtual void LiveStop( )
 		{
@@ -452,8 +442,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("LiveRecordStart", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.LiveRecordStart(path , dur );
-			return retVal;
+			return ocx.LiveRecordStart(path , dur );
 		}
 		public virtual void LiveRecordStop( )
 		{
@@ -469,8 +458,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetIsPlaying", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetIsPlaying();
-			return retVal;
+			return ocx.GetIsPlaying();
 		}
 		public virtual int GetImgWidth( )
 		{
@@ -478,8 +466,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImgWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetImgWidth();
-			return retVal;
+			return ocx.GetImgWidth();
 		}
 		public virtual int GetImgHeight( )
 		{
@@ -487,8 +474,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetImgHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetImgHeight();
-			return retVal;
+			return ocx.GetImgHeight();
 		}
 		public virtual int GetPIRatio( )
 		{
@@ -496,8 +482,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPIRatio", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetPIRatio();
-			return retVal;
+			return ocx.GetPIRatio();
 		}
 		public virtual uint GetCurTime( )
 		{
@@ -505,8 +490,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetCurTime", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			uint  retVal =  ocx.GetCurTime();
-			return retVal;
+			return ocx.GetCurTime();
 		}
 		public virtual int GetFpsRate( )
 		{
@@ -514,8 +498,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetFpsRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetFpsRate();
-			return retVal;
+			return ocx.GetFpsRate();
 		}
 		public virtual int GetBpsRate( )
 		{
@@ -523,8 +506,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBpsRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetBpsRate();
-			return retVal;
+			return ocx.GetBpsRate();
 		}
 		public virtual int SetTryDXVA2(int tryDXVA2 )
 		{
@@ -532,8 +514,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetTryDXVA2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetTryDXVA2(tryDXVA2 );
-			return retVal;
+			return ocx.SetTryDXVA2(tryDXVA2 );
 		}
 		public virtual int SetShowVerbose(int showVerbose )
 		{
@@ -541,8 +522,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetShowVerbose", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetShowVerbose(showVerbose );
-			return retVal;
+			return ocx.SetShowVerbose(showVerbose );
 		}
 		public virtual void SetRecordPath(String path )
 		{
@@ -558,8 +538,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetRecordPath", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetRecordPath();
-			return retVal;
+			return ocx.GetRecordPath();
 		}
 		public virtual void SetAccountsPassword(String usr , String pwd )
 		{
@@ -575,8 +554,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("BeginEditMotionArea", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.BeginEditMotionArea(lChannel );
-			return retVal;
+			return ocx.BeginEditMotionArea(lChannel );
 		}
 		public virtual int EndEditMotionArea( )
 		{
@@ -584,8 +562,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("EndEditMotionArea", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.EndEditMotionArea();
-			return retVal;
+			return ocx.EndEditMotionArea();
 		}
 		public virtual int StartEvent( )
 		{
@@ -593,8 +570,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("StartEvent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.StartEvent();
-			return retVal;
+			return ocx.StartEvent();
 		}
 		public virtual int StopEvent( )
 		{
@@ -602,8 +578,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("StopEvent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.StopEvent();
-			return retVal;
+			return ocx.StopEvent();
 		}
 		public virtual int MotionArea_SetValue(int bSetValue , int setValue , int bAllValue , int allValue )
 		{
@@ -611,8 +586,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("MotionArea_SetValue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.MotionArea_SetValue(bSetValue , setValue , bAllValue , allValue );
-			return retVal;
+			return ocx.MotionArea_SetValue(bSetValue , setValue , bAllValue , allValue );
 		}
 		public virtual int SetDisplayMotionAlarmArea(int lDisplay )
 		{
@@ -620,8 +594,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetDisplayMotionAlarmArea", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetDisplayMotionAlarmArea(lDisplay );
-			return retVal;
+			return ocx.SetDisplayMotionAlarmArea(lDisplay );
 		}
 		public virtual void SetDevChName(int index , String strname )
 		{
@@ -637,8 +610,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("InitDevCH", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.InitDevCH();
-			return retVal;
+			return ocx.InitDevCH();
 		}
 		public virtual int LiveAllPlay(int mainStream )
 		{
@@ -646,8 +618,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("LiveAllPlay", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.LiveAllPlay(mainStream );
-			return retVal;
+			return ocx.LiveAllPlay(mainStream );
 		}
 		public virtual int LiveAllStop( )
 		{
@@ -655,8 +626,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("LiveAllStop", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.LiveAllStop();
-			return retVal;
+			return ocx.LiveAllStop();
 		}
 		public virtual int SaveEditMotionArea( )
 		{
@@ -664,8 +634,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveEditMotionArea", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SaveEditMotionArea();
-			return retVal;
+			return ocx.SaveEditMotionArea();
 		}
 		public virtual int SetOcxLanguage(String lang )
 		{
@@ -673,8 +642,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetOcxLanguage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetOcxLanguage(lang );
-			return retVal;
+			return ocx.SetOcxLanguage(lang );
 		}
 		public virtual void EnableAesEncrypt(int encrypt )
 		{
@@ -690,8 +658,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Logout", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Logout();
-			return retVal;
+			return ocx.Logout();
 		}
 		public virtual int GetUserID( )
 		{
@@ -699,8 +666,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetUserID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetUserID();
-			return retVal;
+			return ocx.GetUserID();
 		}
 		public virtual int Play(int lUserID , int lChannel , int segmentNumber , int lStartTime , int lStopTime , int lJumpTime )
 		{
@@ -708,8 +674,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Play", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Play(lUserID , lChannel , segmentNumber , lStartTime , lStopTime , lJumpTime );
-			return retVal;
+			return ocx.Play(lUserID , lChannel , segmentNumber , lStartTime , lStopTime , lJumpTime );
 		}
 		public virtual int PlayPause( )
 		{
@@ -717,8 +682,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("PlayPause", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.PlayPause();
-			return retVal;
+			return ocx.PlayPause();
 		}
 		public virtual int ForwardPlayContinue( )
 		{
@@ -726,8 +690,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ForwardPlayContinue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.ForwardPlayContinue();
-			return retVal;
+			return ocx.ForwardPlayContinue();
 		}
 		public virtual int RewindPlayContinue( )
 		{
@@ -735,8 +698,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("RewindPlayContinue", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.RewindPlayContinue();
-			return retVal;
+			return ocx.RewindPlayContinue();
 		}
 		public virtual int SetPlaySpeed(int speed )
 		{
@@ -744,8 +706,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetPlaySpeed", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetPlaySpeed(speed );
-			return retVal;
+			return ocx.SetPlaySpeed(speed );
 		}
 		public virtual int PreFrame( )
 		{
@@ -753,8 +714,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("PreFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.PreFrame();
-			return retVal;
+			return ocx.PreFrame();
 		}
 		public virtual int NextFrame( )
 		{
@@ -762,8 +722,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("NextFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.NextFrame();
-			return retVal;
+			return ocx.NextFrame();
 		}
 		public virtual int Snapshot(String path , int fmttime )
 		{
@@ -771,8 +730,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Snapshot", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Snapshot(path , fmttime );
-			return retVal;
+			return ocx.Snapshot(path , fmttime );
 		}
 		public virtual int Stop( )
 		{
@@ -780,8 +738,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Stop", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Stop();
-			return retVal;
+			return ocx.Stop();
 		}
 		public virtual void StopPlay( )
 		{
@@ -805,8 +762,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Backup", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Backup(lUserID , lChannel , segmentNumber , lStartTime , lStopTime , sFilename );
-			return retVal;
+			return ocx.Backup(lUserID , lChannel , segmentNumber , lStartTime , lStopTime , sFilename );
 		}
 		public virtual int StopBackup( )
 		{
@@ -814,8 +770,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("StopBackup", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.StopBackup();
-			return retVal;
+			return ocx.StopBackup();
 		}
 		public virtual int GetBackupPos( )
 		{
@@ -823,8 +778,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBackupPos", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetBackupPos();
-			return retVal;
+			return ocx.GetBackupPos();
 		}
 		public virtual void SetLangString(int index , String strlang )
 		{
@@ -840,8 +794,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetDevInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetDevInfo(serverIP , port , httpPort , username , password );
-			return retVal;
+			return ocx.SetDevInfo(serverIP , port , httpPort , username , password );
 		}
 		public virtual int CreateUserID( )
 		{
@@ -849,8 +802,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("CreateUserID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.CreateUserID();
-			return retVal;
+			return ocx.CreateUserID();
 		}
 		public virtual void ReleaseUserID( )
 		{
@@ -866,8 +818,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetRecordSchedule", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetRecordSchedule(lChannel );
-			return retVal;
+			return ocx.GetRecordSchedule(lChannel );
 		}
 		public virtual int SetRecordSchedule(int lChannel )
 		{
@@ -875,8 +826,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("SetRecordSchedule", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.SetRecordSchedule(lChannel );
-			return retVal;
+			return ocx.SetRecordSchedule(lChannel );
 		}
 		public virtual void SetOcxBorderColor(int color )
 		{
@@ -892,8 +842,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPlayHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetPlayHandle();
-			return retVal;
+			return ocx.GetPlayHandle();
 		}
 		public virtual int ReflashRecordHours(int lUserID , int lChannel , int segmentNumber )
 		{
@@ -901,8 +850,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("ReflashRecordHours", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.ReflashRecordHours(lUserID , lChannel , segmentNumber );
-			return retVal;
+			return ocx.ReflashRecordHours(lUserID , lChannel , segmentNumber );
 		}
 		public virtual void SetMainIndexHandle(int lPlayHandle )
 		{
@@ -926,8 +874,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSelectFolder", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetSelectFolder(path );
-			return retVal;
+			return ocx.GetSelectFolder(path );
 		}
 		public virtual int GetPlaySpeed( )
 		{
@@ -935,8 +882,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPlaySpeed", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetPlaySpeed();
-			return retVal;
+			return ocx.GetPlaySpeed();
 		}
 		public virtual void SetSnapShotPath(String path )
 		{
@@ -952,8 +898,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSnapShotPath", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetSnapShotPath();
-			return retVal;
+			return ocx.GetSnapShotPath();
 		}
 		public virtual void SetBackupPath(String path )
 		{
@@ -969,8 +914,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOcxVer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetOcxVer();
-			return retVal;
+			return ocx.GetOcxVer();
 		}
 		public virtual String GetOcxFileName( )
 		{
@@ -978,8 +922,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOcxFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			String  retVal =  ocx.GetOcxFileName();
-			return retVal;
+			return ocx.GetOcxFileName();
 		}
 		public virtual void AboutBox( )
 		{
@@ -995,8 +938,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("FullScreen", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.FullScreen(full );
-			return retVal;
+			return ocx.FullScreen(full );
 		}
 		public virtual int Login(String ip , int port , String user , String pwd )
 		{
@@ -1004,8 +946,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.Login(ip , port , user , pwd );
-			return retVal;
+			return ocx.Login(ip , port , user , pwd );
 		}
 		public virtual int GetRecordHours(int lUserID , int lChannel , int segmentNumber )
 		{
@@ -1013,8 +954,7 @@ namespace AxPBReocrdControlLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetRecordHours", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int  retVal =  ocx.GetRecordHours(lUserID , lChannel , segmentNumber );
-			return retVal;
+			return ocx.GetRecordHours(lUserID , lChannel , segmentNumber );
 		}
 		#endregion  //End of methods section
 
