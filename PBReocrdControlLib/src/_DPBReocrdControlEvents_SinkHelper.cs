@@ -54,49 +54,49 @@ namespace PBReocrdControlLib {
         public int m_dwCookie;
         
         /// <summary>
-        /// Forwards a and b in the same order. For example, RButtonUp(10, 20) calls
+        /// Forwards px and py in the same order. For example, RButtonUp(10, 20) calls
         /// m_RButtonUpDelegate(10, 20), and nothing is returned to the control.
         /// </summary>
-        public void RButtonUp(int a, int b) {
+        public void RButtonUp(int px, int py) {
             if ((this.m_RButtonUpDelegate != null)) {
-                this.m_RButtonUpDelegate(a, b);
+                this.m_RButtonUpDelegate(px, py);
                 // This return only ends the method early; without a delegate the method falls
                 // through and returns the same way.
                 return;
             }
         }
         
-        public void RButtonDown(int a, int b) {
+        public void RButtonDown(int px, int py) {
             if ((this.m_RButtonDownDelegate != null)) {
-                this.m_RButtonDownDelegate(a, b);
+                this.m_RButtonDownDelegate(px, py);
                 return;
             }
         }
         
-        public void RButtonDblClk(int a, int b) {
+        public void RButtonDblClk(int px, int py) {
             if ((this.m_RButtonDblClkDelegate != null)) {
-                this.m_RButtonDblClkDelegate(a, b);
+                this.m_RButtonDblClkDelegate(px, py);
                 return;
             }
         }
         
-        public void LButtonUp(int a, int b) {
+        public void LButtonUp(int px, int py) {
             if ((this.m_LButtonUpDelegate != null)) {
-                this.m_LButtonUpDelegate(a, b);
+                this.m_LButtonUpDelegate(px, py);
                 return;
             }
         }
         
-        public void LButtonDown(int a, int b) {
+        public void LButtonDown(int px, int py) {
             if ((this.m_LButtonDownDelegate != null)) {
-                this.m_LButtonDownDelegate(a, b);
+                this.m_LButtonDownDelegate(px, py);
                 return;
             }
         }
         
-        public void LButtonDblClk(int a, int b) {
+        public void LButtonDblClk(int px, int py) {
             if ((this.m_LButtonDblClkDelegate != null)) {
-                this.m_LButtonDblClkDelegate(a, b);
+                this.m_LButtonDblClkDelegate(px, py);
                 return;
             }
         }
@@ -114,9 +114,9 @@ namespace PBReocrdControlLib {
         /// <summary>
         /// The only event with three values; all three pass through untouched and in order.
         /// </summary>
-        public void TimeGridClick(int a, int b, int c) {
+        public void TimeGridClick(int tstart, int tend, int tjump) {
             if ((this.m_TimeGridClickDelegate != null)) {
-                this.m_TimeGridClickDelegate(a, b, c);
+                this.m_TimeGridClickDelegate(tstart, tend, tjump);
                 return;
             }
         }
@@ -124,9 +124,9 @@ namespace PBReocrdControlLib {
         /// <summary>
         /// The single int is passed on as is, and the handler decides what it means.
         /// </summary>
-        public void GetRecordScheduleFinish(int a) {
+        public void GetRecordScheduleFinish(int success) {
             if ((this.m_GetRecordScheduleFinishDelegate != null)) {
-                this.m_GetRecordScheduleFinishDelegate(a);
+                this.m_GetRecordScheduleFinishDelegate(success);
                 return;
             }
         }
@@ -142,9 +142,9 @@ namespace PBReocrdControlLib {
         /// Follows the same pattern as the button events: two ints forwarded only when
         /// m_MouseMoveDelegate is set.
         /// </summary>
-        public void MouseMove(int a, int b) {
+        public void MouseMove(int px, int py) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b);
+                this.m_MouseMoveDelegate(px, py);
                 return;
             }
         }
