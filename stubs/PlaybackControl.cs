@@ -129,8 +129,8 @@ namespace Stubs
         public int StopEvent() { return 0; }
         public int TalkStart() { return 0; }
         public int TalkStop() { return 0; }
-        public int SetTalkFormat(int fotmat, int bits) { return 0; }
-        public int SetRecordFormat(int fotmat) { return 0; }
+        public int SetTalkFormat(int format, int bits) { return 0; }
+        public int SetRecordFormat(int format) { return 0; }
         public int SetTryDXVA2(int TryDXVA2) { return 0; }
         public int SetShowVerbose(int ShowVerbose) { return 0; }
         public int SetReConnect(int reconnect) { return 0; }

@@ -380,21 +380,21 @@ namespace AxPBReocrdControlLib
 			}
 			return ocx.SetPtzRight(ptzRight );
 		}
-		public virtual int SetTalkFormat(int fotmat , int bits )
+		public virtual int SetTalkFormat(int format , int bits )
 		{
 			if( ocx == null )
 			{
 				throw new AxHost.InvalidActiveXStateException("SetTalkFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return ocx.SetTalkFormat(fotmat , bits );
+			return ocx.SetTalkFormat(format , bits );
 		}
-		public virtual int SetRecordFormat(int fotmat )
+		public virtual int SetRecordFormat(int format )
 		{
 			if( ocx == null )
 			{
 				throw new AxHost.InvalidActiveXStateException("SetRecordFormat", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			return ocx.SetRecordFormat(fotmat );
+			return ocx.SetRecordFormat(format );
 		}
 		public virtual String GetBackupPath( )
 		{

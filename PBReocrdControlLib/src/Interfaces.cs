@@ -713,14 +713,14 @@ namespace PBReocrdControlLib {
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(91)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
-        int SetTalkFormat(int fotmat, int bits);
+        int SetTalkFormat(int format, int bits);
         
         /// <summary>
         ///Indicates the method SetRecordFormat.
         ///</summary>
         [System.Runtime.InteropServices.DispIdAttribute(92)]
         [System.Runtime.CompilerServices.MethodImplAttribute((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))]
-        int SetRecordFormat(int fotmat);
+        int SetRecordFormat(int format);
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

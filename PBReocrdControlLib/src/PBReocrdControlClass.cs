@@ -197,9 +197,9 @@ namespace PBReocrdControlLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(90)]
         public virtual extern int SetPtzRight(int ptzRight);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x5b)]
-        public virtual extern int SetTalkFormat(int fotmat, int bits);
+        public virtual extern int SetTalkFormat(int format, int bits);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x5c)]
-        public virtual extern int SetRecordFormat(int fotmat);
+        public virtual extern int SetRecordFormat(int format);
         [method: MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern event _DPBReocrdControlEvents_RButtonUpEventHandler RButtonUp;
         [method: MethodImpl(MethodImplOptions.InternalCall)]
